@@ -12,5 +12,21 @@ namespace SCV.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("admin")]
+        public string Usuario {
+            get {
+                return ((string)(this["Usuario"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("admin")]
+        public string Senha {
+            get {
+                return ((string)(this["Senha"]));
+            }
+        }
     }
 }

@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class Analises : SecaoControl
+    {
+        public Analises()
+        {
+            titulolabel.Text = "Analises";
+        }
+    }
+}

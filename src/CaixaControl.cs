@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class CaixaControl : SecaoControl
+    {
+        public CaixaControl()
+        {
+            titulolabel.Text = "Caixa";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class CompraControl : SecaoControl
+    {
+        public CompraControl()
+        {
+            titulolabel.Text = "Compras";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class CredControl : SecaoControl
+    {
+        public CredControl()
+        {
+            titulolabel.Text = "Creditos";
+        }
+    }
+}

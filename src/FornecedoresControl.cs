@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class FornecedoresControl : SecaoControl
+    {
+        public FornecedoresControl()
+        {
+            titulolabel.Text = "Contatos";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class ManualControl : SecaoControl
+    {
+        public ManualControl()
+        {
+            titulolabel.Text = "Manual";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace SCV
+{
+    public class ProdutoControl : SecaoControl
+    {
+        public ProdutoControl()
+        {
+            titulolabel.Text = "Stock";
+        }
+    }
+}
