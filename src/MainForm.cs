@@ -1,4 +1,3 @@
-using SCV;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
